@@ -90,7 +90,7 @@ namespace Ocean.Android
             var notificationBuilder = new NotificationCompat.Builder(this, MainActivity.CHANNEL_ID)
                                           .SetContentTitle(title)
                                           .SetContentText(messageBody)
-                                          .SetSmallIcon(Resource.Drawable.banner_icon_2)
+                                          .SetSmallIcon(global::WelroNor.Android.Resource.Drawable.banner_icon2)
                                           .SetColor((int)MasterColors.GetMasterNotificationBackgroundColor())
                                           .SetVibrate(new long[] { 1000, 1000, 1000 })
                                           .SetSound(RingtoneManager.GetDefaultUri(RingtoneType.Notification))
