@@ -62,9 +62,9 @@ namespace Ocean.Android
             var intent = new Intent(this, typeof(WelroNor.Android.MainActivity));
             intent.AddFlags(ActivityFlags.ClearTop);
 
-            // Only the exact string "true" in pmid turns on the offers redirect; any other value
-            // counts as a plain message.
-            var redirectToOffers = tpiExtraJson.Get("pmid") == "true" ? true : false;
+            // Only the exact string "true" in redirectToOffers turns on the offers redirect; any other
+            // value, or none, counts as a plain message.
+            var redirectToOffers = tpiExtraJson.Get("redirectToOffers") == "true" ? true : false;
 
             var extras = new Bundle();
             // MainActivity reads these two extras back as "pushpage" and "redirectToOffers", so

@@ -69,16 +69,12 @@ namespace WelroNor.Android
             CheckNetworkConnection(false);
 
             btnNoConnectionTryAgain = FindViewById<Button>(Resource.Id.btnTryAgain);
-            // A retry without a network does nothing at all, so the "Sorry, try again." message in
-            // CheckNetworkConnection only shows if the connection drops between this check and
-            // that one.
+            // A retry reloads the preferences and checks again: still offline it says "Sorry, try
+            // again.", online it hides the no-connection layout.
             btnNoConnectionTryAgain.Click += (sender, e) =>
             {
-                if (TPIConnectivity.IsNetworkConencted())
-                {
-                    Preferences.LoadPreferences();
-                    CheckNetworkConnection(true);
-                }
+                Preferences.LoadPreferences();
+                CheckNetworkConnection(true);
             };
 
             if (Intent.Extras != null)
@@ -103,10 +99,8 @@ namespace WelroNor.Android
             }
 
             receiver = new TPIServiceReceiver();
-            // The receiver is registered here and again in OnResume, and only once in OnPause is
-            // it unregistered. An unregister of a receiver that is not registered throws, which is
-            // why OnPause catches it.
-            RegisterReceiver(receiver, new IntentFilter("com.service.tpi.GarraBex"));
+            // The receiver is registered in OnResume and unregistered in OnPause. An unregister of a
+            // receiver that is not registered throws, which is why OnPause catches it.
 
             FATracking.FATrackEvent("app_open");
         }
