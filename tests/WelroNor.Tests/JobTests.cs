@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading.Tasks;
 using Android;
 using Android.Content;
 using Android.Views;
@@ -154,12 +155,12 @@ namespace WelroNor.Tests
         }
 
         [Fact]
-        public void CopyToClipboardCopiesAndSaysSo()
+        public async Task CopyToClipboardCopiesAndSaysSo()
         {
             Launch();
             Page("CopyToClipboard", "WELRO10");
 
-            Assert.Equal("WELRO10", Clipboard.GetTextAsync().Result);
+            Assert.Equal("WELRO10", await Clipboard.GetTextAsync());
             Assert.Contains("toast: Copied to clipboard", Device.Shown);
         }
 
