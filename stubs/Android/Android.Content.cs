@@ -70,14 +70,9 @@ namespace Android.Content
 
         public Type Component { get; }
         public string Action { get; }
-        public ActivityFlags Flags { get; private set; }
         public Bundle Extras { get; private set; }
 
-        public Intent AddFlags(ActivityFlags flags)
-        {
-            Flags |= flags;
-            return this;
-        }
+        public Intent AddFlags(ActivityFlags flags) => this;
 
         public Intent PutExtras(Bundle extras)
         {

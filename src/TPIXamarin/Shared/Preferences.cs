@@ -8,7 +8,7 @@ namespace TPIXamarin.Shared
     public static class Preferences
     {
         public static AppCommunicationTokens appCommunicationTokens = new AppCommunicationTokens();
-        public static bool privacyPolicyAgreed;
+        internal static bool privacyPolicyAgreed;
 
         public static void LoadPreferences()
         {
