@@ -63,8 +63,7 @@ namespace Android.App
         // Resource.Id.
         public void SetContentView(int layoutResID)
         {
-            var designer = ResourceIdManager.Designer;
-            var name = designer.GetNestedType("Layout").GetFields().First(f => (int)f.GetValue(null) == layoutResID).Name;
+            var name = ResourceIdManager.Designer.GetNestedType("Layout").GetFields().First(f => (int)f.GetValue(null) == layoutResID).Name;
             content = Inflate(XDocument.Load(Path.Combine(AppContext.BaseDirectory, "Resources", "layout", name + ".axml")).Root);
             Device.Show("shows layout " + name);
         }
