@@ -146,17 +146,35 @@ namespace Android.App
     [Flags]
     public enum PendingIntentFlags
     {
-        OneShot = 0x40000000
+        OneShot = 0x40000000,
+        UpdateCurrent = 0x08000000
     }
 
     public class PendingIntent : Java.Lang.Object
     {
+        (int, Type) key;
+        bool oneShot;
+
         public Intent Intent { get; private set; }
 
-        public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags) =>
-            new PendingIntent { Intent = intent };
+        // As on Android, a pending intent for the same request code and activity that is still
+        // active is handed back, and only UpdateCurrent gives it the new intent's extras.
+        public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags)
+        {
+            var key = (requestCode, intent.Component);
+            if (!Device.PendingIntents.TryGetValue(key, out var pending))
+                Device.PendingIntents[key] = pending = new PendingIntent { key = key, Intent = intent, oneShot = flags.HasFlag(PendingIntentFlags.OneShot) };
+            else if (flags.HasFlag(PendingIntentFlags.UpdateCurrent))
+                pending.Intent = intent;
+            return pending;
+        }
 
-        public void Send() => Device.Start(Intent);
+        public void Send()
+        {
+            if (oneShot)
+                Device.PendingIntents.Remove(key);
+            Device.Start(Intent);
+        }
     }
 
     public class AlertDialog

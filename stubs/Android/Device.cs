@@ -1,5 +1,6 @@
 // Stand-in for the Android device and its system: it starts activities, keeps registered receivers,
-// notification channels and notifications, and prints on standard output what a person would see.
+// pending intents, notification channels and notifications, and prints on standard output what a
+// person would see.
 // Its state that a host or a test sets is plain settable members.
 using System;
 using System.Collections.Generic;
@@ -22,6 +23,7 @@ namespace Android
         public static readonly Dictionary<int, Notification> Notifications = new Dictionary<int, Notification>();
         public static readonly Dictionary<string, NotificationChannel> Channels = new Dictionary<string, NotificationChannel>();
         internal static readonly List<(BroadcastReceiver receiver, IntentFilter filter)> Receivers = new List<(BroadcastReceiver, IntentFilter)>();
+        internal static readonly Dictionary<(int, Type), PendingIntent> PendingIntents = new Dictionary<(int, Type), PendingIntent>();
 
         public static void Show(string line)
         {
@@ -69,6 +71,7 @@ namespace Android
             Notifications.Clear();
             Channels.Clear();
             Receivers.Clear();
+            PendingIntents.Clear();
             Xamarin.Essentials.Preferences.Clear();
         }
     }

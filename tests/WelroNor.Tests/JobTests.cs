@@ -86,6 +86,23 @@ namespace WelroNor.Tests
         }
 
         [Fact]
+        public void OpenedPushShowsItsPageWhenTheServerIsDown()
+        {
+            Push("{\"pmid\":\"5f2a9c01b7e4d3a2\"}");
+            Environment.SetEnvironmentVariable("REACH_AWSProduction", "http://127.0.0.1:1");
+            try
+            {
+                Device.Notifications.Values.Single().ContentIntent.Send();
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("REACH_AWSProduction", server.Address);
+            }
+
+            Assert.Equal("http://127.0.0.1:1/welronor/tab/push/5f2a9c01b7e4d3a2", MainActivity.web_view.Url);
+        }
+
+        [Fact]
         public void TryAgainChecksTheConnectionAgain()
         {
             Device.NetworkConnected = false;
@@ -198,8 +215,13 @@ namespace WelroNor.Tests
             Assert.False(tap.GetBooleanExtra("redirectToOffers", true));
             Assert.Equal("Hi", tap.GetStringExtra("title"));
 
-            Assert.Throws<ArgumentOutOfRangeException>(() => Push("{\"pmid\":\"b7e4d3\"}"));
-            Assert.Single(Device.Notifications);
+
+            // A short pmid is read whole, one without pmid or TPIExtra takes NOTIFICATION_ID, and
+            // each notification keeps its own tap extras.
+            Push("{\"pmid\":\"b7e4d3\"}");
+            Push("");
+            Assert.Equal("b7e4d3", Device.Notifications[0xb7e4d3].ContentIntent.Intent.GetStringExtra("pushpage"));
+            Assert.Null(Device.Notifications[100].ContentIntent.Intent.GetStringExtra("pushpage"));
         }
 
         [Theory]

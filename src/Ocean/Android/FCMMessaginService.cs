@@ -82,10 +82,17 @@ namespace Ocean.Android
                 intent.PutExtra(key, data[key]);
             }
 
+            // The notification id is the last eight characters of pmid (all of a shorter one) read
+            // as hex, so a repeated pmid replaces its earlier notification; a push without pmid gets
+            // NOTIFICATION_ID. A pmid that is not hex throws here and no notification is shown.
+            var pmid = tpiExtraJson.Get("pmid");
+            var notificationId = string.IsNullOrEmpty(pmid) ? MainActivity.NOTIFICATION_ID : int.Parse(pmid.Length > 8 ? pmid.Substring(pmid.Length - 8) : pmid, NumberStyles.HexNumber);
+
             // ClearTop brings back an existing MainActivity, and OneShot lets this pending intent
-            // fire only once.
-            var pendingIntent = PendingIntent.GetActivity(this, MainActivity.NOTIFICATION_ID, intent,
-                                  PendingIntentFlags.OneShot);
+            // fire only once. Its request code is the notification id, so each notification keeps
+            // its own extras, and UpdateCurrent gives a replaced notification the new ones.
+            var pendingIntent = PendingIntent.GetActivity(this, notificationId, intent,
+                                  PendingIntentFlags.OneShot | PendingIntentFlags.UpdateCurrent);
 
             var notificationBuilder = new NotificationCompat.Builder(this, MainActivity.CHANNEL_ID)
                                           .SetContentTitle(title)
@@ -99,10 +106,7 @@ namespace Ocean.Android
 
             var notificationManager = NotificationManagerCompat.From(this);
 
-            // The notification id is the last eight characters of pmid read as hex, so a repeated
-            // pmid replaces its earlier notification. A pmid of fewer than eight characters, or
-            // one that is not hex, throws here and no notification is shown.
-            notificationManager.Notify(int.Parse(tpiExtraJson.Get("pmid").Substring(tpiExtraJson.Get("pmid").Length - 8, 8), NumberStyles.HexNumber), notificationBuilder.Build());
+            notificationManager.Notify(notificationId, notificationBuilder.Build());
         }
     }
 }

@@ -39,7 +39,9 @@ namespace WelroNor.Android
             cmsRedirectToOffers = Intent.GetBooleanExtra("redirectToOffers", false);
             cmsPushId = Intent.GetStringExtra("pushpage");
 
+#if DEBUG
             global::Android.Webkit.WebView.SetWebContentsDebuggingEnabled(true);
+#endif
 
             FirebaseApp.InitializeApp(this);
             firebaseAnalytics = FirebaseAnalytics.GetInstance(this);
@@ -59,7 +61,9 @@ namespace WelroNor.Android
 
             Preferences.LoadPreferences();
 
+#if DEBUG
             WebView.SetWebContentsDebuggingEnabled(true);
+#endif
 
             // Set our view from the "main" layout resource
             SetContentView(Resource.Layout.Main);
@@ -157,12 +161,12 @@ namespace WelroNor.Android
                 url = "/tab/offers/null/null/" + cmsPushId;
 
                 // The viewed report is awaited on the UI thread. The app blocks until it finishes,
-                // and a failure comes back as an AggregateException.
+                // and a failed report, as when offline, is dropped so that the page still opens.
                 var tskPush = Task.Run(async () =>
                 {
                     await AzurePush.UpdatePushViewedAsync(cmsPushId);
                 });
-                tskPush.Wait();
+                Task.WaitAny(tskPush);
             }
             else if (!string.IsNullOrEmpty(cmsPushId))
             {
@@ -172,7 +176,7 @@ namespace WelroNor.Android
                 {
                     await AzurePush.UpdatePushViewedAsync(cmsPushId);
                 });
-                tskPush.Wait();
+                Task.WaitAny(tskPush);
             }
             CreateWebView(url);
 
