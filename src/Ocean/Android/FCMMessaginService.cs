@@ -64,7 +64,7 @@ namespace Ocean.Android
 
             // Only the exact string "true" in redirectToOffers turns on the offers redirect; any other
             // value, or none, counts as a plain message.
-            var redirectToOffers = tpiExtraJson.Get("redirectToOffers") == "true" ? true : false;
+            var redirectToOffers = tpiExtraJson.Get("redirectToOffers") == "true";
 
             var extras = new Bundle();
             // MainActivity reads these two extras back as "pushpage" and "redirectToOffers", so
