@@ -30,8 +30,13 @@ namespace Android.OS
     {
         public static class VERSION
         {
-            public static int SdkInt = 33;
+            public static BuildVersionCodes SdkInt = (BuildVersionCodes)33;
         }
+    }
+
+    public enum BuildVersionCodes
+    {
+        O = 26
     }
 }
 

@@ -232,7 +232,7 @@ namespace WelroNor.Android
 
         void CreateNotificationChannel()
         {
-            if ((int)global::Android.OS.Build.VERSION.SdkInt < 26)
+            if (global::Android.OS.Build.VERSION.SdkInt < BuildVersionCodes.O)
             {
                 // Notification channels are new in API 26 (and not a part of the
                 // support library). There is no need to create a notification
