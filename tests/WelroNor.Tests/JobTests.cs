@@ -215,7 +215,6 @@ namespace WelroNor.Tests
             Assert.False(tap.GetBooleanExtra("redirectToOffers", true));
             Assert.Equal("Hi", tap.GetStringExtra("title"));
 
-
             // A short pmid is read whole, one without pmid or TPIExtra takes NOTIFICATION_ID, and
             // each notification keeps its own tap extras.
             Push("{\"pmid\":\"b7e4d3\"}");
